@@ -1,0 +1,41 @@
+namespace CLIENTVIEWLib
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+
+    internal sealed partial class _DClientViewEvents_EventProvider : _DClientViewEvents_Event, IDisposable
+    {
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private UCOMIConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            UCOMIConnectionPoint ppCP = null;
+            Guid riid = new Guid(new byte[] { 0x42, 0x23, 0x21, 0xf8, 0x48, 0x74, 0x40, 0x47, 0x9e, 0x5e, 0x4c, 0x1f, 0x25, 0xb1, 0xf4, 13 });
+            // Looks up the connection point for the events interface identified by riid; sinks
+            // attach through it.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
+            this.m_ConnectionPoint = (UCOMIConnectionPoint) ppCP;
+            // Keeps every attached sink helper so each can later be unadvised and released.
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// The container must implement UCOMIConnectionPointContainer or the cast throws
+        /// InvalidCastException.
+        /// </summary>
+        public _DClientViewEvents_EventProvider(object container)
+        {
+            this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
+        }
+
+        public void Dispose()
+        {
+            // Suppressing finalization afterwards stops this cleanup from running a second time.
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
