@@ -12,7 +12,7 @@ namespace CLIENTVIEWLib
 
         private void Init()
         {
-            Guid riid = new Guid(new byte[] { 0x42, 0x23, 0x21, 0xf8, 0x48, 0x74, 0x40, 0x47, 0x9e, 0x5e, 0x4c, 0x1f, 0x25, 0xb1, 0xf4, 13 });
+            Guid riid = typeof(_DClientViewEvents).GUID;
             // Looks up the connection point for the events interface identified by riid; sinks
             // attach through it.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
